@@ -11,8 +11,8 @@ namespace wav_save_test
         {
 
             PrintSystemInfo();
-            string wav_file = @"..\..\data\dtmf_1to0.wav";
-            string wav_file_copy = @"..\..\data\dtmf_1to0_copy.wav";
+            string wav_file = @"../../data/dtmf_1to0.wav";
+            string wav_file_copy = @"../../data/dtmf_1to0_copy.wav";
 
             // The copy is decoded through Media Foundation rather than read directly, so its
             // length can differ from the source's. Comparing the two printed lengths shows that
